@@ -556,6 +556,800 @@ public sealed partial class dkserializer : TypeModel
         }
     }
     /// <summary>
+    /// Dispatch for writing, mirroring Deserialize: protobuf-net passes the key that GetKeyImpl
+    /// gave for the value's type. An enum key unboxes and goes to the one enum Write. A key
+    /// outside 0..260 writes nothing.
+    /// </summary>
+    protected override void Serialize(int k, object value, ProtoWriter dest)
+    {
+        switch (k)
+        {
+			case 0:
+				Write((AccelerateSummon) value, dest);
+				return;
+			case 1:
+				Write((AchievementRewardClaimed) value, dest);
+				return;
+			case 2:
+				Write((AchievementUnlockProcessed) value, dest);
+				return;
+			case 3:
+				Write((AchievementUpdate) value, dest);
+				return;
+			case 4:
+				Write((ActiveImmortalResponse) value, dest);
+				return;
+			case 5:
+				Write((ActiveImmortalResponse.CapturedImmortal) value, dest);
+				return;
+			case 6:
+				Write((ActiveImmortalResponse.OwnedImmortal) value, dest);
+				return;
+			case 7:
+				Write((AddBolsteringImp) value, dest);
+				return;
+			case 8:
+				Write((AddToLeaderboardRequest) value, dest);
+				return;
+			case 9:
+				Write((AddToLeaderboardRequest.LeaderboardEntry) value, dest);
+				return;
+			case 10:
+				Write((BanishGuildMemberRequest) value, dest);
+				return;
+			case 11:
+				Write((BanishGuildMemberResponse) value, dest);
+				return;
+			case 12:
+				Write((BanishGuildMemberResponse.ResponseStatus) value, dest);
+				return;
+			case 13:
+				Write((BotOverride) value, dest);
+				return;
+			case 14:
+				Write((BotOverride.OverrideType) value, dest);
+				return;
+			case 15:
+				Write((CancelBuilding) value, dest);
+				return;
+			case 16:
+				Write((CancelGuildInviteRequest) value, dest);
+				return;
+			case 17:
+				Write((CancelGuildInviteResponse) value, dest);
+				return;
+			case 18:
+				Write((CancelGuildInviteResponse.ResponseStatus) value, dest);
+				return;
+			case 19:
+				Write((CancelResearchSpell) value, dest);
+				return;
+			case 20:
+				Write((CancelTrainCreature) value, dest);
+				return;
+			case 21:
+				Write((ChallengeCompleted) value, dest);
+				return;
+			case 22:
+				Write((ChallengePlayerDataRequest) value, dest);
+				return;
+			case 23:
+				Write((ChallengePlayerDataResponse) value, dest);
+				return;
+			case 24:
+				Write((ChatNotificationType) value, dest);
+				return;
+			case 25:
+				Write((ClientDropped) value, dest);
+				return;
+			case 26:
+				Write((ClientDropped.DropReason) value, dest);
+				return;
+			case 27:
+				Write((ClientEvent) value, dest);
+				return;
+			case 28:
+				Write((ClientEvent.ActionType) value, dest);
+				return;
+			case 29:
+				Write((ClientLogin) value, dest);
+				return;
+			case 30:
+				Write((ClientLogin.LoginMethod) value, dest);
+				return;
+			case 31:
+				Write((ClientLoginResult) value, dest);
+				return;
+			case 32:
+				Write((ClientLoginResult.LoginResult) value, dest);
+				return;
+			case 33:
+				Write((ClientRequestGameData) value, dest);
+				return;
+			case 34:
+				Write((ClientRequestGameData.DungeonOverrideType) value, dest);
+				return;
+			case 35:
+				Write((ClientRequestGameData.QAHackFastForward) value, dest);
+				return;
+			case 36:
+				Write((ClientRequestGameData.RequestType) value, dest);
+				return;
+			case 37:
+				Write((ClientUEPConnect) value, dest);
+				return;
+			case 38:
+				Write((CombatBuildingIdent) value, dest);
+				return;
+			case 39:
+				Write((CombatCaptureImmortal) value, dest);
+				return;
+			case 40:
+				Write((CombatCoord) value, dest);
+				return;
+			case 41:
+				Write((CombatEnd) value, dest);
+				return;
+			case 42:
+				Write((CombatEndType) value, dest);
+				return;
+			case 43:
+				Write((CombatImmortalKnockDown) value, dest);
+				return;
+			case 44:
+				Write((CombatPurchaseBoost) value, dest);
+				return;
+			case 45:
+				Write((CombatResult) value, dest);
+				return;
+			case 46:
+				Write((CombatSimQAHack) value, dest);
+				return;
+			case 47:
+				Write((CombatSimQAHack.ForcePvpRaid) value, dest);
+				return;
+			case 48:
+				Write((CombatSimQAHack.ForceScheduledRaid) value, dest);
+				return;
+			case 49:
+				Write((CombatStart) value, dest);
+				return;
+			case 50:
+				Write((CombatType) value, dest);
+				return;
+			case 51:
+				Write((CompletedTutorialRaid) value, dest);
+				return;
+			case 52:
+				Write((ConsumeTrap) value, dest);
+				return;
+			case 53:
+				Write((Coordinates) value, dest);
+				return;
+			case 54:
+				Write((CreateGuildRequest) value, dest);
+				return;
+			case 55:
+				Write((CreateGuildResponse) value, dest);
+				return;
+			case 56:
+				Write((CreateGuildResponse.ResponseStatus) value, dest);
+				return;
+			case 57:
+				Write((CubeAccelerated) value, dest);
+				return;
+			case 58:
+				Write((CubeDigCanceled) value, dest);
+				return;
+			case 59:
+				Write((CubeDigFinish) value, dest);
+				return;
+			case 60:
+				Write((CubeDigStart) value, dest);
+				return;
+			case 61:
+				Write((CubeFilled) value, dest);
+				return;
+			case 62:
+				Write((CurrentDungeonClock) value, dest);
+				return;
+			case 63:
+				Write((Debug_RemoveBuilding) value, dest);
+				return;
+			case 64:
+				Write((Debug_RemoveSpell) value, dest);
+				return;
+			case 65:
+				Write((DisableChat) value, dest);
+				return;
+			case 66:
+				Write((DisplayedSpenderConversionOffer) value, dest);
+				return;
+			case 67:
+				Write((DreadstoneToGemsConversion) value, dest);
+				return;
+			case 68:
+				Write((FinishBuilding) value, dest);
+				return;
+			case 69:
+				Write((FinishQuestRequest) value, dest);
+				return;
+			case 70:
+				Write((FinishQuestRequest.FinishReason) value, dest);
+				return;
+			case 71:
+				Write((FinishResearchSpell) value, dest);
+				return;
+			case 72:
+				Write((FinishTrainCreature) value, dest);
+				return;
+			case 73:
+				Write((FulfillmentStatusNotification) value, dest);
+				return;
+			case 74:
+				Write((FulfillmentStatusNotification.FulfillmentTransactionStatus) value, dest);
+				return;
+			case 75:
+				Write((FullDataSet) value, dest);
+				return;
+			case 76:
+				Write((FullDataSetResponse) value, dest);
+				return;
+			case 77:
+				Write((GuildAchievement) value, dest);
+				return;
+			case 78:
+				Write((GuildAchievementsRequest) value, dest);
+				return;
+			case 79:
+				Write((GuildAchievementsResponse) value, dest);
+				return;
+			case 80:
+				Write((GuildAchievementsResponse.ResponseStatus) value, dest);
+				return;
+			case 81:
+				Write((GuildArmyTotalRequest) value, dest);
+				return;
+			case 82:
+				Write((GuildArmyTotalResponse) value, dest);
+				return;
+			case 83:
+				Write((GuildArmyTotalResponse.ResponseStatus) value, dest);
+				return;
+			case 84:
+				Write((GuildArmyTransactionRequest) value, dest);
+				return;
+			case 85:
+				Write((GuildArmyTransactionRequest.GuildArmyTransactionType) value, dest);
+				return;
+			case 86:
+				Write((GuildArmyTransactionResponse) value, dest);
+				return;
+			case 87:
+				Write((GuildArmyTransactionResponse.ResponseStatus) value, dest);
+				return;
+			case 88:
+				Write((GuildChatAddRequest) value, dest);
+				return;
+			case 89:
+				Write((GuildChatEvent) value, dest);
+				return;
+			case 90:
+				Write((GuildChatQuery) value, dest);
+				return;
+			case 91:
+				Write((GuildChatResponse) value, dest);
+				return;
+			case 92:
+				Write((GuildChatResponse.ResponseStatus) value, dest);
+				return;
+			case 93:
+				Write((GuildChatType) value, dest);
+				return;
+			case 94:
+				Write((GuildCreatureCount) value, dest);
+				return;
+			case 95:
+				Write((GuildDefenderKilled) value, dest);
+				return;
+			case 96:
+				Write((GuildDonateGoldRequest) value, dest);
+				return;
+			case 97:
+				Write((GuildDonateGoldResponse) value, dest);
+				return;
+			case 98:
+				Write((GuildDonateGoldResponse.ResponseStatus) value, dest);
+				return;
+			case 99:
+				Write((GuildInviteAcceptDeclineMsg) value, dest);
+				return;
+			case 100:
+				Write((GuildInviteAcceptDeclineMsg.AcceptDecline) value, dest);
+				return;
+			case 101:
+				Write((GuildInviteAcceptDeclineResponse) value, dest);
+				return;
+			case 102:
+				Write((GuildInviteAcceptDeclineResponse.ResponseStatus) value, dest);
+				return;
+			case 103:
+				Write((GuildInviteRequest) value, dest);
+				return;
+			case 104:
+				Write((GuildInviteRequest.ThirdParty) value, dest);
+				return;
+			case 105:
+				Write((GuildInviteResponse) value, dest);
+				return;
+			case 106:
+				Write((GuildInviteResponse.ResponseStatus) value, dest);
+				return;
+			case 107:
+				Write((GuildPlayerQuitRequest) value, dest);
+				return;
+			case 108:
+				Write((GuildPlayerQuitResponse) value, dest);
+				return;
+			case 109:
+				Write((GuildPlayerQuitResponse.ResponseStatus) value, dest);
+				return;
+			case 110:
+				Write((GuildPlayerRecord) value, dest);
+				return;
+			case 111:
+				Write((GuildPlayerRecord.GuildPlayerRank) value, dest);
+				return;
+			case 112:
+				Write((GuildQAHack) value, dest);
+				return;
+			case 113:
+				Write((GuildQAHack.GrantAchievement) value, dest);
+				return;
+			case 114:
+				Write((GuildRecord) value, dest);
+				return;
+			case 115:
+				Write((GuildRecord.GuildRecruitingStatus) value, dest);
+				return;
+			case 116:
+				Write((GuildSearchData) value, dest);
+				return;
+			case 117:
+				Write((GuildSearchRequest) value, dest);
+				return;
+			case 118:
+				Write((GuildSearchRequest.SearchType) value, dest);
+				return;
+			case 119:
+				Write((GuildSearchResponse) value, dest);
+				return;
+			case 120:
+				Write((GuildSearchResponse.ResponseStatus) value, dest);
+				return;
+			case 121:
+				Write((GuildServerStatusRequest) value, dest);
+				return;
+			case 122:
+				Write((GuildStatusQuery) value, dest);
+				return;
+			case 123:
+				Write((GuildStatusResponse) value, dest);
+				return;
+			case 124:
+				Write((GuildStatusResponse.ResponseStatus) value, dest);
+				return;
+			case 125:
+				Write((GuildUpdateRequest) value, dest);
+				return;
+			case 126:
+				Write((GuildUpdateResponse) value, dest);
+				return;
+			case 127:
+				Write((GuildUpdateResponse.ResponseStatus) value, dest);
+				return;
+			case 128:
+				Write((HarvestBuilding) value, dest);
+				return;
+			case 129:
+				Write((ImpSlap) value, dest);
+				return;
+			case 130:
+				Write((InformClientOfSocialIncentiveGrant) value, dest);
+				return;
+			case 131:
+				Write((InitialConnectError) value, dest);
+				return;
+			case 132:
+				Write((InitialConnectError.RejectionReason) value, dest);
+				return;
+			case 133:
+				Write((JoinGuildRequest) value, dest);
+				return;
+			case 134:
+				Write((JoinGuildResponse) value, dest);
+				return;
+			case 135:
+				Write((JoinGuildResponse.ResponseStatus) value, dest);
+				return;
+			case 136:
+				Write((JsonData) value, dest);
+				return;
+			case 137:
+				Write((LeaderboardRequest) value, dest);
+				return;
+			case 138:
+				Write((LeaderboardResponse) value, dest);
+				return;
+			case 139:
+				Write((LeaderboardResponse.ResponseStatus) value, dest);
+				return;
+			case 140:
+				Write((LeaderboardType) value, dest);
+				return;
+			case 141:
+				Write((LinkFacebookAccount) value, dest);
+				return;
+			case 142:
+				Write((MatchmakingResult) value, dest);
+				return;
+			case 143:
+				Write((MatchmakingResult.ResultStatus) value, dest);
+				return;
+			case 144:
+				Write((MoveBuilding) value, dest);
+				return;
+			case 145:
+				Write((NameDungeonRequest) value, dest);
+				return;
+			case 146:
+				Write((NameDungeonResponse) value, dest);
+				return;
+			case 147:
+				Write((NewQuestInformation) value, dest);
+				return;
+			case 148:
+				Write((NotificationMessages) value, dest);
+				return;
+			case 149:
+				Write((NotificationsRead) value, dest);
+				return;
+			case 150:
+				Write((NotifyQuestComplete) value, dest);
+				return;
+			case 151:
+				Write((OverrideDataSetResponse) value, dest);
+				return;
+			case 152:
+				Write((PerksUpdate) value, dest);
+				return;
+			case 153:
+				Write((PerksUpdate.PerkUpdate) value, dest);
+				return;
+			case 154:
+				Write((PingPong) value, dest);
+				return;
+			case 155:
+				Write((PlaceBuilding) value, dest);
+				return;
+			case 156:
+				Write((ProcessJoinRequest) value, dest);
+				return;
+			case 157:
+				Write((ProcessJoinResponse) value, dest);
+				return;
+			case 158:
+				Write((ProcessJoinResponse.ResponseStatus) value, dest);
+				return;
+			case 159:
+				Write((PromoteDemoteRequest) value, dest);
+				return;
+			case 160:
+				Write((PromoteDemoteRequest.PromoteDemote) value, dest);
+				return;
+			case 161:
+				Write((PromoteDemoteResponse) value, dest);
+				return;
+			case 162:
+				Write((PromoteDemoteResponse.ResponseStatus) value, dest);
+				return;
+			case 163:
+				Write((PurchaseBoost) value, dest);
+				return;
+			case 164:
+				Write((PurchaseBoostResponse) value, dest);
+				return;
+			case 165:
+				Write((PurchaseBoostResponse.BoostTypeUpdate) value, dest);
+				return;
+			case 166:
+				Write((PurchaseCreature) value, dest);
+				return;
+			case 167:
+				Write((PurchaseGold) value, dest);
+				return;
+			case 168:
+				Write((PurchaseMana) value, dest);
+				return;
+			case 169:
+				Write((PurchaseStone) value, dest);
+				return;
+			case 170:
+				Write((PVEAttackRaidSummary) value, dest);
+				return;
+			case 171:
+				Write((PVEDefenseRaidSummary) value, dest);
+				return;
+			case 172:
+				Write((PveMatchType) value, dest);
+				return;
+			case 173:
+				Write((PVERequestDefenseRaid) value, dest);
+				return;
+			case 174:
+				Write((QAHack) value, dest);
+				return;
+			case 175:
+				Write((QAHack.GrantAttackPoints) value, dest);
+				return;
+			case 176:
+				Write((QAHack.GrantDefendPoints) value, dest);
+				return;
+			case 177:
+				Write((QAHack.GrantDreadstones) value, dest);
+				return;
+			case 178:
+				Write((QAHack.GrantGemHack) value, dest);
+				return;
+			case 179:
+				Write((QAHack.GrantTournamentPoints) value, dest);
+				return;
+			case 180:
+				Write((QAHack.QuestInformation) value, dest);
+				return;
+			case 181:
+				Write((QAHack.QuestInformation.QuestOption) value, dest);
+				return;
+			case 182:
+				Write((QAHack.SetEloRating) value, dest);
+				return;
+			case 183:
+				Write((RearmAllTraps) value, dest);
+				return;
+			case 184:
+				Write((RearmTrap) value, dest);
+				return;
+			case 185:
+				Write((RefundCreatureFromPortal) value, dest);
+				return;
+			case 186:
+				Write((RefundCreatureFromQueue) value, dest);
+				return;
+			case 187:
+				Write((RemoveBolsteringImp) value, dest);
+				return;
+			case 188:
+				Write((RemoveFromLeaderboardRequest) value, dest);
+				return;
+			case 189:
+				Write((RemoveFromLeaderboardRequest.LeaderboardEntry) value, dest);
+				return;
+			case 190:
+				Write((ReplayResponse) value, dest);
+				return;
+			case 191:
+				Write((RequestDailyLoginRewards) value, dest);
+				return;
+			case 192:
+				Write((RequestPveMatch) value, dest);
+				return;
+			case 193:
+				Write((RequestPvpMatch) value, dest);
+				return;
+			case 194:
+				Write((RequestReplay) value, dest);
+				return;
+			case 195:
+				Write((ResearchSpell) value, dest);
+				return;
+			case 196:
+				Write((ResetArmyDonationCooldownRequest) value, dest);
+				return;
+			case 197:
+				Write((ResetArmyDonationCooldownResponse) value, dest);
+				return;
+			case 198:
+				Write((ResetArmyDonationCooldownResponse.ResponseStatus) value, dest);
+				return;
+			case 199:
+				Write((ResetArmyWithdrawalCooldownRequest) value, dest);
+				return;
+			case 200:
+				Write((ResetArmyWithdrawalCooldownResponse) value, dest);
+				return;
+			case 201:
+				Write((ResetArmyWithdrawalCooldownResponse.ResponseStatus) value, dest);
+				return;
+			case 202:
+				Write((ResourceChangeType) value, dest);
+				return;
+			case 203:
+				Write((ResourcesChanged) value, dest);
+				return;
+			case 204:
+				Write((ReviveImmortal) value, dest);
+				return;
+			case 205:
+				Write((SaveTutorialSequence) value, dest);
+				return;
+			case 206:
+				Write((ScoreType) value, dest);
+				return;
+			case 207:
+				Write((ServerStatus) value, dest);
+				return;
+			case 208:
+				Write((ServerStatus.ServerProcessStatus) value, dest);
+				return;
+			case 209:
+				Write((ServerStatus.ServerProcessType) value, dest);
+				return;
+			case 210:
+				Write((ServerStatusRequest) value, dest);
+				return;
+			case 211:
+				Write((ServerStatusResponse) value, dest);
+				return;
+			case 212:
+				Write((SetActiveImmortal) value, dest);
+				return;
+			case 213:
+				Write((ShownHint) value, dest);
+				return;
+			case 214:
+				Write((ShowSpenderConversionOffer) value, dest);
+				return;
+			case 215:
+				Write((SpawnMinion) value, dest);
+				return;
+			case 216:
+				Write((SpawnPortal) value, dest);
+				return;
+			case 217:
+				Write((SpellCast) value, dest);
+				return;
+			case 218:
+				Write((SpinGamblingWheelRequest) value, dest);
+				return;
+			case 219:
+				Write((SpinGamblingWheelResult) value, dest);
+				return;
+			case 220:
+				Write((SpinGamblingWheelResult.GamblingWheelResult) value, dest);
+				return;
+			case 221:
+				Write((SubmitCSTicket) value, dest);
+				return;
+			case 222:
+				Write((SubmitCSTicket.CSTicketType) value, dest);
+				return;
+			case 223:
+				Write((SubmitCSTicket.FeedbackType) value, dest);
+				return;
+			case 224:
+				Write((SubmitCSTicket.HarassmentType) value, dest);
+				return;
+			case 225:
+				Write((SubmitCSTicket.OffensiveContentType) value, dest);
+				return;
+			case 226:
+				Write((SubmitCSTicket.PlatformType) value, dest);
+				return;
+			case 227:
+				Write((SubmitCSTicket.SpendIssueType) value, dest);
+				return;
+			case 228:
+				Write((SubmitCSTicket.StoreIssueType) value, dest);
+				return;
+			case 229:
+				Write((SubmitCSTicketResult) value, dest);
+				return;
+			case 230:
+				Write((SubmitEmailAddressRequest) value, dest);
+				return;
+			case 231:
+				Write((SubmitEmailAddressRequest.ReceiveEmailType) value, dest);
+				return;
+			case 232:
+				Write((SubmitEmailAddressRequest.SubmitEmailSource) value, dest);
+				return;
+			case 233:
+				Write((SubmitEmailAddressResponse) value, dest);
+				return;
+			case 234:
+				Write((SubmitEmailAddressResponse.ResponseStatus) value, dest);
+				return;
+			case 235:
+				Write((SwapBuildings) value, dest);
+				return;
+			case 236:
+				Write((TestYourDungeon) value, dest);
+				return;
+			case 237:
+				Write((TournamentEntry) value, dest);
+				return;
+			case 238:
+				Write((TournamentPayout) value, dest);
+				return;
+			case 239:
+				Write((TournamentResults) value, dest);
+				return;
+			case 240:
+				Write((TournamentState) value, dest);
+				return;
+			case 241:
+				Write((TournamentStatusRequest) value, dest);
+				return;
+			case 242:
+				Write((TournamentStatusResponse) value, dest);
+				return;
+			case 243:
+				Write((TournamentStatusResponse.ResponseStatus) value, dest);
+				return;
+			case 244:
+				Write((TrainCreature) value, dest);
+				return;
+			case 245:
+				Write((TutorialRaidType) value, dest);
+				return;
+			case 246:
+				Write((UnlinkFacebookAccount) value, dest);
+				return;
+			case 247:
+				Write((UpdateDigQueue) value, dest);
+				return;
+			case 248:
+				Write((UpdateGamblingWheelSpins) value, dest);
+				return;
+			case 249:
+				Write((UpgradeAccount) value, dest);
+				return;
+			case 250:
+				Write((UpgradeAccountResult) value, dest);
+				return;
+			case 251:
+				Write((UpgradeAccountResult.UpgradeAccountResultType) value, dest);
+				return;
+			case 252:
+				Write((UpgradeBuilding) value, dest);
+				return;
+			case 253:
+				Write((ValidatePurchaseReceipt) value, dest);
+				return;
+			case 254:
+				Write((ValidatePurchaseReceipt.FulfillmentResolutionDataType) value, dest);
+				return;
+			case 255:
+				Write((ValidatePurchaseReceiptResult) value, dest);
+				return;
+			case 256:
+				Write((ValidatePurchaseReceiptResult.FulfillmentRequestResult) value, dest);
+				return;
+			case 257:
+				Write((ViewDungeonRequest) value, dest);
+				return;
+			case 258:
+				Write((ViewDungeonRequest.ThirdPartyAccountInfo) value, dest);
+				return;
+			case 259:
+				Write((ViewDungeonRequest.ThirdPartyAccountType) value, dest);
+				return;
+			case 260:
+				Write((ViewDungeonResponse) value, dest);
+				return;
+        }
+    }
+    /// <summary>
     /// All the _NN helpers follow one pattern for enum keys. With no incoming value, default(T),
     /// the enum's zero value, is handed to Read in place of the missing one. That happens whether
     /// or not the enum names a member for 0. Otherwise the boxed value is unboxed and passed on.
@@ -814,6 +1608,96 @@ public sealed partial class dkserializer : TypeModel
     internal static object _208(object value, ProtoReader source)
     {
         return value == null ? (object)dkserializer.Read(default(ServerStatus.ServerProcessStatus), source) : (object)dkserializer.Read((ServerStatus.ServerProcessStatus) value, source);
+    }
+
+    internal static object _209(object value, ProtoReader source)
+    {
+        return value == null ? (object)dkserializer.Read(default(ServerStatus.ServerProcessType), source) : (object)dkserializer.Read((ServerStatus.ServerProcessType) value, source);
+    }
+
+    internal static object _222(object value, ProtoReader source)
+    {
+        return value == null ? (object)dkserializer.Read(default(SubmitCSTicket.CSTicketType), source) : (object)dkserializer.Read((SubmitCSTicket.CSTicketType) value, source);
+    }
+
+    internal static object _223(object value, ProtoReader source)
+    {
+        return value == null ? (object)dkserializer.Read(default(SubmitCSTicket.FeedbackType), source) : (object)dkserializer.Read((SubmitCSTicket.FeedbackType) value, source);
+    }
+
+    internal static object _224(object value, ProtoReader source)
+    {
+        return value == null ? (object)dkserializer.Read(default(SubmitCSTicket.HarassmentType), source) : (object)dkserializer.Read((SubmitCSTicket.HarassmentType) value, source);
+    }
+
+    internal static object _225(object value, ProtoReader source)
+    {
+        return value == null ? (object)dkserializer.Read(default(SubmitCSTicket.OffensiveContentType), source) : (object)dkserializer.Read((SubmitCSTicket.OffensiveContentType) value, source);
+    }
+
+    internal static object _226(object value, ProtoReader source)
+    {
+        return value == null ? (object)dkserializer.Read(default(SubmitCSTicket.PlatformType), source) : (object)dkserializer.Read((SubmitCSTicket.PlatformType) value, source);
+    }
+
+    internal static object _227(object value, ProtoReader source)
+    {
+        return value == null ? (object)dkserializer.Read(default(SubmitCSTicket.SpendIssueType), source) : (object)dkserializer.Read((SubmitCSTicket.SpendIssueType) value, source);
+    }
+
+    internal static object _228(object value, ProtoReader source)
+    {
+        return value == null ? (object)dkserializer.Read(default(SubmitCSTicket.StoreIssueType), source) : (object)dkserializer.Read((SubmitCSTicket.StoreIssueType) value, source);
+    }
+
+    internal static object _231(object value, ProtoReader source)
+    {
+        return value == null ? (object)dkserializer.Read(default(SubmitEmailAddressRequest.ReceiveEmailType), source) : (object)dkserializer.Read((SubmitEmailAddressRequest.ReceiveEmailType) value, source);
+    }
+
+    internal static object _232(object value, ProtoReader source)
+    {
+        return value == null ? (object)dkserializer.Read(default(SubmitEmailAddressRequest.SubmitEmailSource), source) : (object)dkserializer.Read((SubmitEmailAddressRequest.SubmitEmailSource) value, source);
+    }
+
+    internal static object _234(object value, ProtoReader source)
+    {
+        return value == null ? (object)dkserializer.Read(default(SubmitEmailAddressResponse.ResponseStatus), source) : (object)dkserializer.Read((SubmitEmailAddressResponse.ResponseStatus) value, source);
+    }
+
+    internal static object _240(object value, ProtoReader source)
+    {
+        return value == null ? (object)dkserializer.Read(default(TournamentState), source) : (object)dkserializer.Read((TournamentState) value, source);
+    }
+
+    internal static object _243(object value, ProtoReader source)
+    {
+        return value == null ? (object)dkserializer.Read(default(TournamentStatusResponse.ResponseStatus), source) : (object)dkserializer.Read((TournamentStatusResponse.ResponseStatus) value, source);
+    }
+
+    internal static object _245(object value, ProtoReader source)
+    {
+        return value == null ? (object)dkserializer.Read(default(TutorialRaidType), source) : (object)dkserializer.Read((TutorialRaidType) value, source);
+    }
+
+    internal static object _251(object value, ProtoReader source)
+    {
+        return value == null ? (object)dkserializer.Read(default(UpgradeAccountResult.UpgradeAccountResultType), source) : (object)dkserializer.Read((UpgradeAccountResult.UpgradeAccountResultType) value, source);
+    }
+
+    internal static object _254(object value, ProtoReader source)
+    {
+        return value == null ? (object)dkserializer.Read(default(ValidatePurchaseReceipt.FulfillmentResolutionDataType), source) : (object)dkserializer.Read((ValidatePurchaseReceipt.FulfillmentResolutionDataType) value, source);
+    }
+
+    internal static object _256(object value, ProtoReader source)
+    {
+        return value == null ? (object)dkserializer.Read(default(ValidatePurchaseReceiptResult.FulfillmentRequestResult), source) : (object)dkserializer.Read((ValidatePurchaseReceiptResult.FulfillmentRequestResult) value, source);
+    }
+
+    internal static object _259(object value, ProtoReader source)
+    {
+        return value == null ? (object)dkserializer.Read(default(ViewDungeonRequest.ThirdPartyAccountType), source) : (object)dkserializer.Read((ViewDungeonRequest.ThirdPartyAccountType) value, source);
     }
 
 }

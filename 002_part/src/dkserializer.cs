@@ -534,4 +534,273 @@ public sealed partial class dkserializer : global::ProtoBuf.Meta.TypeModel
 		// Stored unknown fields go last, after field 3.
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
 	}
+	/// <summary>
+	/// Same read pattern as AccelerateSummon. Creating the instance before the loop gives the same
+	/// result as creating it at the first field, as every path creates and registers it.
+	/// </summary>
+	private static AchievementUpdate Read(AchievementUpdate a, ProtoReader b)
+	{
+		if (a == null)
+		{
+			a = new AchievementUpdate();
+			global::ProtoBuf.ProtoReader.NoteObject(a, b);
+		}
+		int fieldHeader;
+		while ((fieldHeader = b.ReadFieldHeader()) > 0)
+		{
+			switch (fieldHeader)
+			{
+				case 1:
+					string text = b.ReadString();
+					if (text != null)
+					{
+						a.key = text;
+					}
+					break;
+				case 2:
+					a.value = b.ReadUInt32();
+					break;
+				case 3:
+					// Assigning rank marks it specified, so it is written back out.
+					a.rank = b.ReadUInt32();
+					break;
+				default:
+					b.AppendExtensionData(a);
+					break;
+			}
+		}
+		return a;
+	}
+	/// <summary>
+	/// dummy is written only when dummySpecified, as the runtime model does.
+	/// </summary>
+	private static void Write(GuildChatQuery a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(GuildChatQuery))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GuildChatQuery), a.GetType());
+		}
+		if (a.dummySpecified)
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+			global::ProtoBuf.ProtoWriter.WriteBoolean(a.dummy, b);
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+	}
+	private static GuildChatQuery Read(GuildChatQuery a, ProtoReader b)
+	{
+		if (a == null)
+		{
+			a = new GuildChatQuery();
+			global::ProtoBuf.ProtoReader.NoteObject(a, b);
+		}
+		int fieldHeader;
+		while ((fieldHeader = b.ReadFieldHeader()) > 0)
+		{
+			if (fieldHeader == 1)
+			{
+				a.dummy = b.ReadBoolean();
+			}
+			else
+			{
+				b.AppendExtensionData(a);
+			}
+		}
+		return a;
+	}
+	/// <summary>
+	/// player_id is written only when player_idSpecified. account_info is a length-prefixed
+	/// sub-message (header (2 << 3) | 2 = 0x12) whose length StartSubItem/EndSubItem fill in.
+	/// </summary>
+	private static void Write(ViewDungeonRequest a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(ViewDungeonRequest))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ViewDungeonRequest), a.GetType());
+		}
+		if (a.player_idSpecified)
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+			global::ProtoBuf.ProtoWriter.WriteUInt64(a.player_id, b);
+		}
+		ViewDungeonRequest.ThirdPartyAccountInfo account_info = a.account_info;
+		if (account_info != null)
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(account_info, b);
+			Write(account_info, b);
+			global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+	}
+	/// <summary>
+	/// A repeated account_info merges into the one already read, as the runtime model does.
+	/// </summary>
+	private static ViewDungeonRequest Read(ViewDungeonRequest a, ProtoReader b)
+	{
+		if (a == null)
+		{
+			a = new ViewDungeonRequest();
+			global::ProtoBuf.ProtoReader.NoteObject(a, b);
+		}
+		int fieldHeader;
+		while ((fieldHeader = b.ReadFieldHeader()) > 0)
+		{
+			switch (fieldHeader)
+			{
+				case 1:
+					a.player_id = b.ReadUInt64();
+					break;
+				case 2:
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+					a.account_info = Read(a.account_info, b);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+					break;
+				default:
+					b.AppendExtensionData(a);
+					break;
+			}
+		}
+		return a;
+	}
+	/// <summary>
+	/// Both fields are required, so type is written even when it is 0. A null account_id is left
+	/// out, as for AccelerateSummon's string.
+	/// </summary>
+	private static void Write(ViewDungeonRequest.ThirdPartyAccountInfo a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(ViewDungeonRequest.ThirdPartyAccountInfo))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ViewDungeonRequest.ThirdPartyAccountInfo), a.GetType());
+		}
+		string account_id = a.account_id;
+		if (account_id != null)
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+			global::ProtoBuf.ProtoWriter.WriteString(account_id, b);
+		}
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+		global::ProtoBuf.ProtoWriter.WriteInt32((int) a.type, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+	}
+	private static ViewDungeonRequest.ThirdPartyAccountInfo Read(ViewDungeonRequest.ThirdPartyAccountInfo a, ProtoReader b)
+	{
+		if (a == null)
+		{
+			a = new ViewDungeonRequest.ThirdPartyAccountInfo();
+			global::ProtoBuf.ProtoReader.NoteObject(a, b);
+		}
+		int fieldHeader;
+		while ((fieldHeader = b.ReadFieldHeader()) > 0)
+		{
+			switch (fieldHeader)
+			{
+				case 1:
+					a.account_id = b.ReadString();
+					break;
+				case 2:
+					// A number the enum does not name is kept as it is.
+					a.type = (ViewDungeonRequest.ThirdPartyAccountType) b.ReadInt32();
+					break;
+				default:
+					b.AppendExtensionData(a);
+					break;
+			}
+		}
+		return a;
+	}
+	/// <summary>
+	/// success is required and always written; json only when jsonSpecified.
+	/// </summary>
+	private static void Write(ViewDungeonResponse a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(ViewDungeonResponse))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ViewDungeonResponse), a.GetType());
+		}
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+		global::ProtoBuf.ProtoWriter.WriteBoolean(a.success, b);
+		if (a.jsonSpecified)
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+			global::ProtoBuf.ProtoWriter.WriteString(a.json, b);
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+	}
+	private static ViewDungeonResponse Read(ViewDungeonResponse a, ProtoReader b)
+	{
+		if (a == null)
+		{
+			a = new ViewDungeonResponse();
+			global::ProtoBuf.ProtoReader.NoteObject(a, b);
+		}
+		int fieldHeader;
+		while ((fieldHeader = b.ReadFieldHeader()) > 0)
+		{
+			switch (fieldHeader)
+			{
+				case 1:
+					a.success = b.ReadBoolean();
+					break;
+				case 2:
+					a.json = b.ReadString();
+					break;
+				default:
+					b.AppendExtensionData(a);
+					break;
+			}
+		}
+		return a;
+	}
+	/// <summary>
+	/// Serves every message that declares no members: all it holds is extension data, which goes
+	/// back out as it came in.
+	/// </summary>
+	private static void Write<T>(T a, ProtoWriter b) where T : class, global::ProtoBuf.IExtensible
+	{
+		if (a.GetType() != typeof(T))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(T), a.GetType());
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+	}
+	/// <summary>
+	/// Every field of a message with no members is kept as extension data.
+	/// </summary>
+	private static T Read<T>(T a, ProtoReader b) where T : class, global::ProtoBuf.IExtensible, new()
+	{
+		if (a == null)
+		{
+			a = new T();
+			global::ProtoBuf.ProtoReader.NoteObject(a, b);
+		}
+		while (b.ReadFieldHeader() > 0)
+		{
+			b.AppendExtensionData(a);
+		}
+		return a;
+	}
+	/// <summary>
+	/// Serves every enum: the varint is the enum's value. A value the enum does not name passes
+	/// through unchanged instead of failing. protobuf-net hands an enum key over with no field
+	/// header written and writes none itself, so the header for field 1 (ListItemTag) goes first,
+	/// as its runtime model does. On reading, it has taken that header before calling Read.
+	/// </summary>
+	private static void Write(Enum a, ProtoWriter b)
+	{
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(global::ProtoBuf.Serializer.ListItemTag, WireType.Variant, b);
+		global::ProtoBuf.ProtoWriter.WriteInt32(Convert.ToInt32(a), b);
+	}
+	private static Enum Read(Enum a, ProtoReader b)
+	{
+		return (Enum) Enum.ToObject(a.GetType(), b.ReadInt32());
+	}
+	/// <summary>
+	/// -1 tells protobuf-net that this model does not know the type.
+	/// </summary>
+	protected override int GetKeyImpl(Type key)
+	{
+		int result;
+		return dkserializer.knownTypes.TryGetValue(key, out result) ? result : -1;
+	}
 }
