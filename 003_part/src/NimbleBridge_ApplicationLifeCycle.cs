@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Runtime.InteropServices;
 
 public class NimbleBridge_ApplicationLifeCycle
 {
@@ -6,21 +7,17 @@ public class NimbleBridge_ApplicationLifeCycle
     {
     }
 
-    private static void NimbleBridge_ApplicationLifeCycle_notifyApplicationLaunch(NimbleBridge_Map launchOptions)
-    {
-    }
+    [DllImport("NimbleCInterfaceBase2")]
+    private static extern void NimbleBridge_ApplicationLifeCycle_notifyApplicationLaunch(NimbleBridge_Map launchOptions);
 
-    private static void NimbleBridge_ApplicationLifeCycle_notifyApplicationSuspend()
-    {
-    }
+    [DllImport("NimbleCInterfaceBase2")]
+    private static extern void NimbleBridge_ApplicationLifeCycle_notifyApplicationSuspend();
 
-    private static void NimbleBridge_ApplicationLifeCycle_notifyApplicationResume()
-    {
-    }
+    [DllImport("NimbleCInterfaceBase2")]
+    private static extern void NimbleBridge_ApplicationLifeCycle_notifyApplicationResume();
 
-    private static void NimbleBridge_ApplicationLifeCycle_notifyApplicationQuit()
-    {
-    }
+    [DllImport("NimbleCInterfaceBase2")]
+    private static extern void NimbleBridge_ApplicationLifeCycle_notifyApplicationQuit();
 
     /// <summary>
     /// Returns a new instance on every call; instances hold no state, so none needs caching.

@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+
+public static class MarshalUtility {
+	private static readonly DateTime epoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+
+	[DllImport("NimbleCInterfaceBase2")]
+	private static extern NimbleBridge_Map NimbleBridge_Map_create();
+	[DllImport("NimbleCInterfaceBase2")]
+	private static extern void NimbleBridge_Map_setEntry(NimbleBridge_Map map, string key, string value);
+
+	/// <summary>
+	/// Seconds since 1970-01-01 UTC. A time that is not UTC is taken as local time.
+	/// </summary>
+	public static double DateTimeToUnixTimeStamp(DateTime dateTime) {
+		return (dateTime.ToUniversalTime() - epoch).TotalSeconds;
+	}
+
+	/// <summary>
+	/// Back to local time, so a local or unspecified time reads back equal to what was set.
+	/// </summary>
+	public static DateTime UnixTimeStampToDateTime(double unixTimeStamp) {
+		return epoch.AddSeconds(unixTimeStamp).ToLocalTime();
+	}
+
+	public static NimbleBridge_Map ConvertDictionaryToMap(Dictionary<string, string> dictionary) {
+		NimbleBridge_Map map = NimbleBridge_Map_create();
+		foreach (KeyValuePair<string, string> entry in dictionary) {
+			NimbleBridge_Map_setEntry(map, entry.Key, entry.Value);
+		}
+		return map;
+	}
+}
