@@ -27,12 +27,13 @@ static int minimum_age(void) {
 	return setting && *setting ? atoi(setting) : 13;
 }
 
-/* Age in whole years on today's UTC date. */
+/* Age in whole years on today's local date: the bridge passes a local time, so the birthdate is
+ * its local date. */
 static int age_in_years(double born) {
 	time_t birth = (time_t) born, now = time(NULL);
 	struct tm b, t;
-	gmtime_r(&birth, &b);
-	gmtime_r(&now, &t);
+	localtime_r(&birth, &b);
+	localtime_r(&now, &t);
 	int age = t.tm_year - b.tm_year;
 	if (t.tm_mon < b.tm_mon || (t.tm_mon == b.tm_mon && t.tm_mday < b.tm_mday)) age--;
 	return age;

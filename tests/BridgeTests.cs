@@ -45,6 +45,10 @@ public class BridgeTests
 		Assert.False(Check(cb => NimbleBridge_AgeCompliance.CheckCompliance(child, cb)));
 		NimbleBridge_AgeCompliance.SetBirthdate(adult);
 		Assert.True(Check(cb => NimbleBridge_AgeCompliance.CheckCompliance(cb)));
+		// Age counts in local dates: 13 tomorrow is not yet 13, at any hour (see tests.runsettings).
+		DateTime thirteenYearsAgo = DateTime.Today.AddYears(-13);
+		Assert.False(Check(cb => NimbleBridge_AgeCompliance.CheckCompliance(thirteenYearsAgo.AddDays(1), cb)));
+		Assert.True(Check(cb => NimbleBridge_AgeCompliance.CheckCompliance(thirteenYearsAgo.AddHours(12), cb)));
 	}
 
 	[Fact]
