@@ -79,7 +79,8 @@ void NimbleBridge_Map_setEntry(nimble_map *map, const char *key, const char *val
 	map->keys = realloc(map->keys, (map->count + 1) * sizeof(char *));
 	map->values = realloc(map->values, (map->count + 1) * sizeof(char *));
 	map->keys[map->count] = strdup(key);
-	map->values[map->count++] = strdup(value);
+	/* A C# dictionary may hold a null value; it is kept as an empty string. */
+	map->values[map->count++] = strdup(value ? value : "");
 }
 
 void NimbleBridge_Map_dispose(nimble_map *map) {

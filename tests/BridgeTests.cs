@@ -84,6 +84,8 @@ public class BridgeTests
 		Assert.Equal("launch source=push id=7", LastNotification());
 		lifeCycle.NotifyApplicationLaunch(null);
 		Assert.Equal("launch", LastNotification());
+		lifeCycle.NotifyApplicationLaunch(new Dictionary<string, string> { { "url", null } });
+		Assert.Equal("launch url=", LastNotification());
 		lifeCycle.NotifyApplicationSuspend();
 		Assert.Equal("suspend", LastNotification());
 		lifeCycle.NotifyApplicationResume();
