@@ -49,6 +49,13 @@ public class BridgeTests
 		DateTime thirteenYearsAgo = DateTime.Today.AddYears(-13);
 		Assert.False(Check(cb => NimbleBridge_AgeCompliance.CheckCompliance(thirteenYearsAgo.AddDays(1), cb)));
 		Assert.True(Check(cb => NimbleBridge_AgeCompliance.CheckCompliance(thirteenYearsAgo.AddHours(12), cb)));
+		// A callback that throws leaves the answers queued after it for the next Update.
+		bool? later = null;
+		NimbleBridge_AgeCompliance.CheckCompliance(adult, (isCompliant, error) => throw new InvalidOperationException());
+		NimbleBridge_AgeCompliance.CheckCompliance(adult, (isCompliant, error) => later = isCompliant);
+		Assert.Throws<InvalidOperationException>(() => NimbleBridge_CallbackHelper.Get().Update());
+		NimbleBridge_CallbackHelper.Get().Update();
+		Assert.True(later);
 	}
 
 	[Fact]

@@ -35,13 +35,20 @@ public class NimbleBridge_CallbackHelper {
 		}
 	}
 
+	/// <summary>
+	/// Runs what was queued before the call. Each callback leaves the queue as it runs, so one that
+	/// throws leaves the rest for the next Update.
+	/// </summary>
 	public void Update() {
-		KeyValuePair<IntPtr, Action>[] pending;
+		int pending;
 		lock (queue) {
-			pending = queue.ToArray();
-			queue.Clear();
+			pending = queue.Count;
 		}
-		foreach (KeyValuePair<IntPtr, Action> callback in pending) {
+		for (; pending > 0; pending--) {
+			KeyValuePair<IntPtr, Action> callback;
+			lock (queue) {
+				callback = queue.Dequeue();
+			}
 			try {
 				callback.Value();
 			} finally {
