@@ -288,44 +288,44 @@ public sealed partial class dkserializer : global::ProtoBuf.Meta.TypeModel
 	/// Writes the known fields in field-number order, then any unknown fields kept from an earlier
 	/// read. A null message throws NullReferenceException at the GetType call.
 	/// </summary>
-	private static void Write(AccelerateSummon a, ProtoWriter b)
+	private static void Write(AccelerateSummon message, ProtoWriter dest)
 	{
 		// Only the exact type is accepted. An instance of a derived class is rejected rather than
 		// written without its extra members.
-		if (a.GetType() != typeof(AccelerateSummon))
+		if (message.GetType() != typeof(AccelerateSummon))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AccelerateSummon), a.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AccelerateSummon), message.GetType());
 		}
 		// Field 1 is left out entirely when null, so a reader sees it as absent. Its header is (1
 		// << 3) | 2 = 0x0A, the length-delimited wire type.
-		string creature_type = a.creature_type;
+		string creature_type = message.creature_type;
 		if (creature_type != null)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-			global::ProtoBuf.ProtoWriter.WriteString(creature_type, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(creature_type, dest);
 		}
 		// finish_time is always written, even when zero. The header is (2 << 3) | 0 = 0x10 and a
 		// zero varint takes 1 byte, so the field costs at least 2 bytes. A negative value takes 10
 		// varint bytes.
-		long finish_time = a.finish_time;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-		global::ProtoBuf.ProtoWriter.WriteInt64(finish_time, b);
+		long finish_time = message.finish_time;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt64(finish_time, dest);
 		// Re-emits the fields that Read stored as extension data, after the known ones.
 		// Unrecognised fields therefore survive a read-write round trip, but they may come out in
 		// a different order from the input.
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(message, dest);
 	}
 	/// <summary>
-	/// a may be null on entry. It is created only when the first field arrives, or after the loop
-	/// for an empty message, so the result is never null. If an existing instance is passed in,
-	/// fields found in the stream overwrite its members and fields absent from the stream leave
+	/// message may be null on entry. It is created only when the first field arrives, or after the
+	/// loop for an empty message, so the result is never null. If an existing instance is passed
+	/// in, fields found in the stream overwrite its members and fields absent from the stream leave
 	/// them as they were.
 	/// </summary>
-	private static AccelerateSummon Read(AccelerateSummon a, ProtoReader b)
+	private static AccelerateSummon Read(AccelerateSummon message, ProtoReader source)
 	{
 		int fieldHeader;
 		// ReadFieldHeader returns 0 at the end of the current message, which ends the loop.
-		while ((fieldHeader = b.ReadFieldHeader()) > 0)
+		while ((fieldHeader = source.ReadFieldHeader()) > 0)
 		{
 			if (fieldHeader != 1)
 			{
@@ -333,38 +333,38 @@ public sealed partial class dkserializer : global::ProtoBuf.Meta.TypeModel
 				{
 					// The new instance is registered with the reader through NoteObject straight
 					// after construction, before any field is assigned to it.
-					if (a == null)
+					if (message == null)
 					{
 						AccelerateSummon noteObject = new AccelerateSummon();
-						global::ProtoBuf.ProtoReader.NoteObject(noteObject, b);
-						a = noteObject;
+						global::ProtoBuf.ProtoReader.NoteObject(noteObject, source);
+						message = noteObject;
 					}
 					// Any field number other than 1 or 2 is stored as extension data instead of
 					// being dropped, so Write can send it back out.
-					b.AppendExtensionData(a);
+					source.AppendExtensionData(message);
 				}
 				else
 				{
-					if (a == null)
+					if (message == null)
 					{
 						AccelerateSummon noteObject2 = new AccelerateSummon();
-						global::ProtoBuf.ProtoReader.NoteObject(noteObject2, b);
-						a = noteObject2;
+						global::ProtoBuf.ProtoReader.NoteObject(noteObject2, source);
+						message = noteObject2;
 					}
 					// If field 2 appears more than once, the last value read wins.
-					a.finish_time = b.ReadInt64();
+					message.finish_time = source.ReadInt64();
 				}
 			}
 			else
 			{
-				if (a == null)
+				if (message == null)
 				{
 					AccelerateSummon noteObject3 = new AccelerateSummon();
-					global::ProtoBuf.ProtoReader.NoteObject(noteObject3, b);
-					a = noteObject3;
+					global::ProtoBuf.ProtoReader.NoteObject(noteObject3, source);
+					message = noteObject3;
 				}
-				AccelerateSummon target = a;
-				string text = b.ReadString();
+				AccelerateSummon target = message;
+				string text = source.ReadString();
 				// A null result from the reader leaves any existing creature_type untouched rather
 				// than clearing it.
 				if (text != null)
@@ -374,411 +374,411 @@ public sealed partial class dkserializer : global::ProtoBuf.Meta.TypeModel
 			}
 		}
 		// A message with no fields before its end still yields a new, registered, empty instance.
-		if (a == null)
+		if (message == null)
 		{
 			AccelerateSummon noteObject4 = new AccelerateSummon();
-			global::ProtoBuf.ProtoReader.NoteObject(noteObject4, b);
-			a = noteObject4;
+			global::ProtoBuf.ProtoReader.NoteObject(noteObject4, source);
+			message = noteObject4;
 		}
-		return a;
+		return message;
 	}
 	/// <summary>
 	/// Same pattern as AccelerateSummon with a single string field 1, which is skipped when key is
 	/// null.
 	/// </summary>
-	private static void Write(AchievementRewardClaimed a, ProtoWriter b)
+	private static void Write(AchievementRewardClaimed message, ProtoWriter dest)
 	{
-		if (a.GetType() != typeof(AchievementRewardClaimed))
+		if (message.GetType() != typeof(AchievementRewardClaimed))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AchievementRewardClaimed), a.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AchievementRewardClaimed), message.GetType());
 		}
-		string key = a.key;
+		string key = message.key;
 		if (key != null)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-			global::ProtoBuf.ProtoWriter.WriteString(key, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(key, dest);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(message, dest);
 	}
 	/// <summary>
 	/// Field 1 sets key and every other field goes to extension data. With no fields at all, an
 	/// empty instance is returned.
 	/// </summary>
-	private static AchievementRewardClaimed Read(AchievementRewardClaimed a, ProtoReader b)
+	private static AchievementRewardClaimed Read(AchievementRewardClaimed message, ProtoReader source)
 	{
 		int fieldHeader;
-		while ((fieldHeader = b.ReadFieldHeader()) > 0)
+		while ((fieldHeader = source.ReadFieldHeader()) > 0)
 		{
 			if (fieldHeader != 1)
 			{
-				if (a == null)
+				if (message == null)
 				{
 					AchievementRewardClaimed noteObject = new AchievementRewardClaimed();
-					global::ProtoBuf.ProtoReader.NoteObject(noteObject, b);
-					a = noteObject;
+					global::ProtoBuf.ProtoReader.NoteObject(noteObject, source);
+					message = noteObject;
 				}
-				b.AppendExtensionData(a);
+				source.AppendExtensionData(message);
 			}
 			else
 			{
-				if (a == null)
+				if (message == null)
 				{
 					AchievementRewardClaimed noteObject2 = new AchievementRewardClaimed();
-					global::ProtoBuf.ProtoReader.NoteObject(noteObject2, b);
-					a = noteObject2;
+					global::ProtoBuf.ProtoReader.NoteObject(noteObject2, source);
+					message = noteObject2;
 				}
-				AchievementRewardClaimed target = a;
-				string text = b.ReadString();
+				AchievementRewardClaimed target = message;
+				string text = source.ReadString();
 				if (text != null)
 				{
 					target.key = text;
 				}
 			}
 		}
-		if (a == null)
+		if (message == null)
 		{
 			AchievementRewardClaimed noteObject3 = new AchievementRewardClaimed();
-			global::ProtoBuf.ProtoReader.NoteObject(noteObject3, b);
-			a = noteObject3;
+			global::ProtoBuf.ProtoReader.NoteObject(noteObject3, source);
+			message = noteObject3;
 		}
-		return a;
+		return message;
 	}
 	/// <summary>
 	/// Same layout as AchievementRewardClaimed, where key in field 1 is the only known field.
 	/// </summary>
-	private static void Write(AchievementUnlockProcessed a, ProtoWriter b)
+	private static void Write(AchievementUnlockProcessed message, ProtoWriter dest)
 	{
-		if (a.GetType() != typeof(AchievementUnlockProcessed))
+		if (message.GetType() != typeof(AchievementUnlockProcessed))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AchievementUnlockProcessed), a.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AchievementUnlockProcessed), message.GetType());
 		}
-		string key = a.key;
+		string key = message.key;
 		if (key != null)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-			global::ProtoBuf.ProtoWriter.WriteString(key, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(key, dest);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(message, dest);
 	}
 	/// <summary>
 	/// Same read pattern as AchievementRewardClaimed: key from field 1, everything else kept as
 	/// extension data, and never a null result.
 	/// </summary>
-	private static AchievementUnlockProcessed Read(AchievementUnlockProcessed a, ProtoReader b)
+	private static AchievementUnlockProcessed Read(AchievementUnlockProcessed message, ProtoReader source)
 	{
 		int fieldHeader;
-		while ((fieldHeader = b.ReadFieldHeader()) > 0)
+		while ((fieldHeader = source.ReadFieldHeader()) > 0)
 		{
 			if (fieldHeader != 1)
 			{
-				if (a == null)
+				if (message == null)
 				{
 					AchievementUnlockProcessed noteObject = new AchievementUnlockProcessed();
-					global::ProtoBuf.ProtoReader.NoteObject(noteObject, b);
-					a = noteObject;
+					global::ProtoBuf.ProtoReader.NoteObject(noteObject, source);
+					message = noteObject;
 				}
-				b.AppendExtensionData(a);
+				source.AppendExtensionData(message);
 			}
 			else
 			{
-				if (a == null)
+				if (message == null)
 				{
 					AchievementUnlockProcessed noteObject2 = new AchievementUnlockProcessed();
-					global::ProtoBuf.ProtoReader.NoteObject(noteObject2, b);
-					a = noteObject2;
+					global::ProtoBuf.ProtoReader.NoteObject(noteObject2, source);
+					message = noteObject2;
 				}
-				AchievementUnlockProcessed target = a;
-				string text = b.ReadString();
+				AchievementUnlockProcessed target = message;
+				string text = source.ReadString();
 				if (text != null)
 				{
 					target.key = text;
 				}
 			}
 		}
-		if (a == null)
+		if (message == null)
 		{
 			AchievementUnlockProcessed noteObject3 = new AchievementUnlockProcessed();
-			global::ProtoBuf.ProtoReader.NoteObject(noteObject3, b);
-			a = noteObject3;
+			global::ProtoBuf.ProtoReader.NoteObject(noteObject3, source);
+			message = noteObject3;
 		}
-		return a;
+		return message;
 	}
 	/// <summary>
 	/// Field 2 is always written. Field 3 is written only when rankSpecified is set, so an unset
 	/// rank is absent on the wire rather than sent as 0.
 	/// </summary>
-	private static void Write(AchievementUpdate a, ProtoWriter b)
+	private static void Write(AchievementUpdate message, ProtoWriter dest)
 	{
-		if (a.GetType() != typeof(AchievementUpdate))
+		if (message.GetType() != typeof(AchievementUpdate))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AchievementUpdate), a.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AchievementUpdate), message.GetType());
 		}
-		string key = a.key;
+		string key = message.key;
 		if (key != null)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-			global::ProtoBuf.ProtoWriter.WriteString(key, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(key, dest);
 		}
 		// A uint varint takes from 1 byte (values 0 to 127) up to 5 bytes (values of 2^28 and
 		// above).
-		uint value = a.value;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-		global::ProtoBuf.ProtoWriter.WriteUInt32(value, b);
-		if (a.rankSpecified)
+		uint value = message.value;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+		global::ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
+		if (message.rankSpecified)
 		{
-			uint rank = a.rank;
+			uint rank = message.rank;
 			// The header for field 3 as a varint is (3 << 3) | 0 = 0x18.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(rank, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(rank, dest);
 		}
 		// Stored unknown fields go last, after field 3.
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(message, dest);
 	}
 	/// <summary>
 	/// Same read pattern as AccelerateSummon. Creating the instance before the loop gives the same
 	/// result as creating it at the first field, as every path creates and registers it.
 	/// </summary>
-	private static AchievementUpdate Read(AchievementUpdate a, ProtoReader b)
+	private static AchievementUpdate Read(AchievementUpdate message, ProtoReader source)
 	{
-		if (a == null)
+		if (message == null)
 		{
-			a = new AchievementUpdate();
-			global::ProtoBuf.ProtoReader.NoteObject(a, b);
+			message = new AchievementUpdate();
+			global::ProtoBuf.ProtoReader.NoteObject(message, source);
 		}
 		int fieldHeader;
-		while ((fieldHeader = b.ReadFieldHeader()) > 0)
+		while ((fieldHeader = source.ReadFieldHeader()) > 0)
 		{
 			switch (fieldHeader)
 			{
 				case 1:
-					string text = b.ReadString();
+					string text = source.ReadString();
 					if (text != null)
 					{
-						a.key = text;
+						message.key = text;
 					}
 					break;
 				case 2:
-					a.value = b.ReadUInt32();
+					message.value = source.ReadUInt32();
 					break;
 				case 3:
 					// Assigning rank marks it specified, so it is written back out.
-					a.rank = b.ReadUInt32();
+					message.rank = source.ReadUInt32();
 					break;
 				default:
-					b.AppendExtensionData(a);
+					source.AppendExtensionData(message);
 					break;
 			}
 		}
-		return a;
+		return message;
 	}
 	/// <summary>
 	/// dummy is written only when dummySpecified, as the runtime model does.
 	/// </summary>
-	private static void Write(GuildChatQuery a, ProtoWriter b)
+	private static void Write(GuildChatQuery message, ProtoWriter dest)
 	{
-		if (a.GetType() != typeof(GuildChatQuery))
+		if (message.GetType() != typeof(GuildChatQuery))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GuildChatQuery), a.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GuildChatQuery), message.GetType());
 		}
-		if (a.dummySpecified)
+		if (message.dummySpecified)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteBoolean(a.dummy, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			global::ProtoBuf.ProtoWriter.WriteBoolean(message.dummy, dest);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(message, dest);
 	}
-	private static GuildChatQuery Read(GuildChatQuery a, ProtoReader b)
+	private static GuildChatQuery Read(GuildChatQuery message, ProtoReader source)
 	{
-		if (a == null)
+		if (message == null)
 		{
-			a = new GuildChatQuery();
-			global::ProtoBuf.ProtoReader.NoteObject(a, b);
+			message = new GuildChatQuery();
+			global::ProtoBuf.ProtoReader.NoteObject(message, source);
 		}
 		int fieldHeader;
-		while ((fieldHeader = b.ReadFieldHeader()) > 0)
+		while ((fieldHeader = source.ReadFieldHeader()) > 0)
 		{
 			if (fieldHeader == 1)
 			{
-				a.dummy = b.ReadBoolean();
+				message.dummy = source.ReadBoolean();
 			}
 			else
 			{
-				b.AppendExtensionData(a);
+				source.AppendExtensionData(message);
 			}
 		}
-		return a;
+		return message;
 	}
 	/// <summary>
 	/// player_id is written only when player_idSpecified. account_info is a length-prefixed
 	/// sub-message (header (2 << 3) | 2 = 0x12) whose length StartSubItem/EndSubItem fill in.
 	/// </summary>
-	private static void Write(ViewDungeonRequest a, ProtoWriter b)
+	private static void Write(ViewDungeonRequest message, ProtoWriter dest)
 	{
-		if (a.GetType() != typeof(ViewDungeonRequest))
+		if (message.GetType() != typeof(ViewDungeonRequest))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ViewDungeonRequest), a.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ViewDungeonRequest), message.GetType());
 		}
-		if (a.player_idSpecified)
+		if (message.player_idSpecified)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteUInt64(a.player_id, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt64(message.player_id, dest);
 		}
-		ViewDungeonRequest.ThirdPartyAccountInfo account_info = a.account_info;
+		ViewDungeonRequest.ThirdPartyAccountInfo account_info = message.account_info;
 		if (account_info != null)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(account_info, b);
-			Write(account_info, b);
-			global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(account_info, dest);
+			Write(account_info, dest);
+			global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(message, dest);
 	}
 	/// <summary>
 	/// A repeated account_info merges into the one already read, as the runtime model does.
 	/// </summary>
-	private static ViewDungeonRequest Read(ViewDungeonRequest a, ProtoReader b)
+	private static ViewDungeonRequest Read(ViewDungeonRequest message, ProtoReader source)
 	{
-		if (a == null)
+		if (message == null)
 		{
-			a = new ViewDungeonRequest();
-			global::ProtoBuf.ProtoReader.NoteObject(a, b);
+			message = new ViewDungeonRequest();
+			global::ProtoBuf.ProtoReader.NoteObject(message, source);
 		}
 		int fieldHeader;
-		while ((fieldHeader = b.ReadFieldHeader()) > 0)
+		while ((fieldHeader = source.ReadFieldHeader()) > 0)
 		{
 			switch (fieldHeader)
 			{
 				case 1:
-					a.player_id = b.ReadUInt64();
+					message.player_id = source.ReadUInt64();
 					break;
 				case 2:
-					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-					a.account_info = Read(a.account_info, b);
-					global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					message.account_info = Read(message.account_info, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					break;
 				default:
-					b.AppendExtensionData(a);
+					source.AppendExtensionData(message);
 					break;
 			}
 		}
-		return a;
+		return message;
 	}
 	/// <summary>
 	/// Both fields are required, so type is written even when it is 0. A null account_id is left
 	/// out, as for AccelerateSummon's string.
 	/// </summary>
-	private static void Write(ViewDungeonRequest.ThirdPartyAccountInfo a, ProtoWriter b)
+	private static void Write(ViewDungeonRequest.ThirdPartyAccountInfo message, ProtoWriter dest)
 	{
-		if (a.GetType() != typeof(ViewDungeonRequest.ThirdPartyAccountInfo))
+		if (message.GetType() != typeof(ViewDungeonRequest.ThirdPartyAccountInfo))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ViewDungeonRequest.ThirdPartyAccountInfo), a.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ViewDungeonRequest.ThirdPartyAccountInfo), message.GetType());
 		}
-		string account_id = a.account_id;
+		string account_id = message.account_id;
 		if (account_id != null)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-			global::ProtoBuf.ProtoWriter.WriteString(account_id, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(account_id, dest);
 		}
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-		global::ProtoBuf.ProtoWriter.WriteInt32((int) a.type, b);
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32((int) message.type, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(message, dest);
 	}
-	private static ViewDungeonRequest.ThirdPartyAccountInfo Read(ViewDungeonRequest.ThirdPartyAccountInfo a, ProtoReader b)
+	private static ViewDungeonRequest.ThirdPartyAccountInfo Read(ViewDungeonRequest.ThirdPartyAccountInfo message, ProtoReader source)
 	{
-		if (a == null)
+		if (message == null)
 		{
-			a = new ViewDungeonRequest.ThirdPartyAccountInfo();
-			global::ProtoBuf.ProtoReader.NoteObject(a, b);
+			message = new ViewDungeonRequest.ThirdPartyAccountInfo();
+			global::ProtoBuf.ProtoReader.NoteObject(message, source);
 		}
 		int fieldHeader;
-		while ((fieldHeader = b.ReadFieldHeader()) > 0)
+		while ((fieldHeader = source.ReadFieldHeader()) > 0)
 		{
 			switch (fieldHeader)
 			{
 				case 1:
-					a.account_id = b.ReadString();
+					message.account_id = source.ReadString();
 					break;
 				case 2:
 					// A number the enum does not name is kept as it is.
-					a.type = (ViewDungeonRequest.ThirdPartyAccountType) b.ReadInt32();
+					message.type = (ViewDungeonRequest.ThirdPartyAccountType) source.ReadInt32();
 					break;
 				default:
-					b.AppendExtensionData(a);
+					source.AppendExtensionData(message);
 					break;
 			}
 		}
-		return a;
+		return message;
 	}
 	/// <summary>
 	/// success is required and always written; json only when jsonSpecified.
 	/// </summary>
-	private static void Write(ViewDungeonResponse a, ProtoWriter b)
+	private static void Write(ViewDungeonResponse message, ProtoWriter dest)
 	{
-		if (a.GetType() != typeof(ViewDungeonResponse))
+		if (message.GetType() != typeof(ViewDungeonResponse))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ViewDungeonResponse), a.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ViewDungeonResponse), message.GetType());
 		}
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		global::ProtoBuf.ProtoWriter.WriteBoolean(a.success, b);
-		if (a.jsonSpecified)
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		global::ProtoBuf.ProtoWriter.WriteBoolean(message.success, dest);
+		if (message.jsonSpecified)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-			global::ProtoBuf.ProtoWriter.WriteString(a.json, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(message.json, dest);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(message, dest);
 	}
-	private static ViewDungeonResponse Read(ViewDungeonResponse a, ProtoReader b)
+	private static ViewDungeonResponse Read(ViewDungeonResponse message, ProtoReader source)
 	{
-		if (a == null)
+		if (message == null)
 		{
-			a = new ViewDungeonResponse();
-			global::ProtoBuf.ProtoReader.NoteObject(a, b);
+			message = new ViewDungeonResponse();
+			global::ProtoBuf.ProtoReader.NoteObject(message, source);
 		}
 		int fieldHeader;
-		while ((fieldHeader = b.ReadFieldHeader()) > 0)
+		while ((fieldHeader = source.ReadFieldHeader()) > 0)
 		{
 			switch (fieldHeader)
 			{
 				case 1:
-					a.success = b.ReadBoolean();
+					message.success = source.ReadBoolean();
 					break;
 				case 2:
-					a.json = b.ReadString();
+					message.json = source.ReadString();
 					break;
 				default:
-					b.AppendExtensionData(a);
+					source.AppendExtensionData(message);
 					break;
 			}
 		}
-		return a;
+		return message;
 	}
 	/// <summary>
 	/// Serves every message that declares no members: all it holds is extension data, which goes
 	/// back out as it came in.
 	/// </summary>
-	private static void Write<T>(T a, ProtoWriter b) where T : class, global::ProtoBuf.IExtensible
+	private static void Write<T>(T message, ProtoWriter dest) where T : class, global::ProtoBuf.IExtensible
 	{
-		if (a.GetType() != typeof(T))
+		if (message.GetType() != typeof(T))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(T), a.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(T), message.GetType());
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(message, dest);
 	}
 	/// <summary>
 	/// Every field of a message with no members is kept as extension data.
 	/// </summary>
-	private static T Read<T>(T a, ProtoReader b) where T : class, global::ProtoBuf.IExtensible, new()
+	private static T Read<T>(T message, ProtoReader source) where T : class, global::ProtoBuf.IExtensible, new()
 	{
-		if (a == null)
+		if (message == null)
 		{
-			a = new T();
-			global::ProtoBuf.ProtoReader.NoteObject(a, b);
+			message = new T();
+			global::ProtoBuf.ProtoReader.NoteObject(message, source);
 		}
-		while (b.ReadFieldHeader() > 0)
+		while (source.ReadFieldHeader() > 0)
 		{
-			b.AppendExtensionData(a);
+			source.AppendExtensionData(message);
 		}
-		return a;
+		return message;
 	}
 	/// <summary>
 	/// Serves every enum: the varint is the enum's value. A value the enum does not name passes
@@ -786,14 +786,14 @@ public sealed partial class dkserializer : global::ProtoBuf.Meta.TypeModel
 	/// header written and writes none itself, so the header for field 1 (ListItemTag) goes first,
 	/// as its runtime model does. On reading, it has taken that header before calling Read.
 	/// </summary>
-	private static void Write(Enum a, ProtoWriter b)
+	private static void Write(Enum value, ProtoWriter dest)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(global::ProtoBuf.Serializer.ListItemTag, WireType.Variant, b);
-		global::ProtoBuf.ProtoWriter.WriteInt32(Convert.ToInt32(a), b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(global::ProtoBuf.Serializer.ListItemTag, WireType.Variant, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(Convert.ToInt32(value), dest);
 	}
-	private static Enum Read(Enum a, ProtoReader b)
+	private static Enum Read(Enum value, ProtoReader source)
 	{
-		return (Enum) Enum.ToObject(a.GetType(), b.ReadInt32());
+		return (Enum) Enum.ToObject(value.GetType(), source.ReadInt32());
 	}
 	/// <summary>
 	/// -1 tells protobuf-net that this model does not know the type.
