@@ -307,9 +307,8 @@ public sealed partial class dkserializer : global::ProtoBuf.Meta.TypeModel
 		// finish_time is always written, even when zero. The header is (2 << 3) | 0 = 0x10 and a
 		// zero varint takes 1 byte, so the field costs at least 2 bytes. A negative value takes 10
 		// varint bytes.
-		long finish_time = message.finish_time;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteInt64(finish_time, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt64(message.finish_time, dest);
 		// Re-emits the fields that Read stored as extension data, after the known ones.
 		// Unrecognised fields therefore survive a read-write round trip, but they may come out in
 		// a different order from the input.
@@ -335,9 +334,8 @@ public sealed partial class dkserializer : global::ProtoBuf.Meta.TypeModel
 					// after construction, before any field is assigned to it.
 					if (message == null)
 					{
-						AccelerateSummon noteObject = new AccelerateSummon();
-						global::ProtoBuf.ProtoReader.NoteObject(noteObject, source);
-						message = noteObject;
+						message = new AccelerateSummon();
+						global::ProtoBuf.ProtoReader.NoteObject(message, source);
 					}
 					// Any field number other than 1 or 2 is stored as extension data instead of
 					// being dropped, so Write can send it back out.
@@ -347,9 +345,8 @@ public sealed partial class dkserializer : global::ProtoBuf.Meta.TypeModel
 				{
 					if (message == null)
 					{
-						AccelerateSummon noteObject2 = new AccelerateSummon();
-						global::ProtoBuf.ProtoReader.NoteObject(noteObject2, source);
-						message = noteObject2;
+						message = new AccelerateSummon();
+						global::ProtoBuf.ProtoReader.NoteObject(message, source);
 					}
 					// If field 2 appears more than once, the last value read wins.
 					message.finish_time = source.ReadInt64();
@@ -359,26 +356,23 @@ public sealed partial class dkserializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (message == null)
 				{
-					AccelerateSummon noteObject3 = new AccelerateSummon();
-					global::ProtoBuf.ProtoReader.NoteObject(noteObject3, source);
-					message = noteObject3;
+					message = new AccelerateSummon();
+					global::ProtoBuf.ProtoReader.NoteObject(message, source);
 				}
-				AccelerateSummon target = message;
 				string text = source.ReadString();
 				// A null result from the reader leaves any existing creature_type untouched rather
 				// than clearing it.
 				if (text != null)
 				{
-					target.creature_type = text;
+					message.creature_type = text;
 				}
 			}
 		}
 		// A message with no fields before its end still yields a new, registered, empty instance.
 		if (message == null)
 		{
-			AccelerateSummon noteObject4 = new AccelerateSummon();
-			global::ProtoBuf.ProtoReader.NoteObject(noteObject4, source);
-			message = noteObject4;
+			message = new AccelerateSummon();
+			global::ProtoBuf.ProtoReader.NoteObject(message, source);
 		}
 		return message;
 	}
@@ -413,9 +407,8 @@ public sealed partial class dkserializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (message == null)
 				{
-					AchievementRewardClaimed noteObject = new AchievementRewardClaimed();
-					global::ProtoBuf.ProtoReader.NoteObject(noteObject, source);
-					message = noteObject;
+					message = new AchievementRewardClaimed();
+					global::ProtoBuf.ProtoReader.NoteObject(message, source);
 				}
 				source.AppendExtensionData(message);
 			}
@@ -423,23 +416,20 @@ public sealed partial class dkserializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (message == null)
 				{
-					AchievementRewardClaimed noteObject2 = new AchievementRewardClaimed();
-					global::ProtoBuf.ProtoReader.NoteObject(noteObject2, source);
-					message = noteObject2;
+					message = new AchievementRewardClaimed();
+					global::ProtoBuf.ProtoReader.NoteObject(message, source);
 				}
-				AchievementRewardClaimed target = message;
 				string text = source.ReadString();
 				if (text != null)
 				{
-					target.key = text;
+					message.key = text;
 				}
 			}
 		}
 		if (message == null)
 		{
-			AchievementRewardClaimed noteObject3 = new AchievementRewardClaimed();
-			global::ProtoBuf.ProtoReader.NoteObject(noteObject3, source);
-			message = noteObject3;
+			message = new AchievementRewardClaimed();
+			global::ProtoBuf.ProtoReader.NoteObject(message, source);
 		}
 		return message;
 	}
@@ -473,9 +463,8 @@ public sealed partial class dkserializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (message == null)
 				{
-					AchievementUnlockProcessed noteObject = new AchievementUnlockProcessed();
-					global::ProtoBuf.ProtoReader.NoteObject(noteObject, source);
-					message = noteObject;
+					message = new AchievementUnlockProcessed();
+					global::ProtoBuf.ProtoReader.NoteObject(message, source);
 				}
 				source.AppendExtensionData(message);
 			}
@@ -483,23 +472,20 @@ public sealed partial class dkserializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (message == null)
 				{
-					AchievementUnlockProcessed noteObject2 = new AchievementUnlockProcessed();
-					global::ProtoBuf.ProtoReader.NoteObject(noteObject2, source);
-					message = noteObject2;
+					message = new AchievementUnlockProcessed();
+					global::ProtoBuf.ProtoReader.NoteObject(message, source);
 				}
-				AchievementUnlockProcessed target = message;
 				string text = source.ReadString();
 				if (text != null)
 				{
-					target.key = text;
+					message.key = text;
 				}
 			}
 		}
 		if (message == null)
 		{
-			AchievementUnlockProcessed noteObject3 = new AchievementUnlockProcessed();
-			global::ProtoBuf.ProtoReader.NoteObject(noteObject3, source);
-			message = noteObject3;
+			message = new AchievementUnlockProcessed();
+			global::ProtoBuf.ProtoReader.NoteObject(message, source);
 		}
 		return message;
 	}
@@ -521,15 +507,13 @@ public sealed partial class dkserializer : global::ProtoBuf.Meta.TypeModel
 		}
 		// A uint varint takes from 1 byte (values 0 to 127) up to 5 bytes (values of 2^28 and
 		// above).
-		uint value = message.value;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		global::ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
+		global::ProtoBuf.ProtoWriter.WriteUInt32(message.value, dest);
 		if (message.rankSpecified)
 		{
-			uint rank = message.rank;
 			// The header for field 3 as a varint is (3 << 3) | 0 = 0x18.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(rank, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(message.rank, dest);
 		}
 		// Stored unknown fields go last, after field 3.
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(message, dest);
