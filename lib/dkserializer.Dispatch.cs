@@ -1360,7 +1360,7 @@ public sealed partial class dkserializer : TypeModel
     {
         // The null test has to come before the cast. The conditional evaluates only the chosen
         // branch, so the unboxing cast is never attempted on null.
-        return value == null ? (object)dkserializer.Read(default(BanishGuildMemberResponse.ResponseStatus), source) : (object)dkserializer.Read((BanishGuildMemberResponse.ResponseStatus) value, source);
+        return value == null ? dkserializer.Read(default(BanishGuildMemberResponse.ResponseStatus), source) : dkserializer.Read((BanishGuildMemberResponse.ResponseStatus) value, source);
     }
 
     /// <summary>
@@ -1369,17 +1369,17 @@ public sealed partial class dkserializer : TypeModel
     /// </summary>
     internal static object _14(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(BotOverride.OverrideType), source) : (object)dkserializer.Read((BotOverride.OverrideType) value, source);
+        return value == null ? dkserializer.Read(default(BotOverride.OverrideType), source) : dkserializer.Read((BotOverride.OverrideType) value, source);
     }
 
     internal static object _18(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(CancelGuildInviteResponse.ResponseStatus), source) : (object)dkserializer.Read((CancelGuildInviteResponse.ResponseStatus) value, source);
+        return value == null ? dkserializer.Read(default(CancelGuildInviteResponse.ResponseStatus), source) : dkserializer.Read((CancelGuildInviteResponse.ResponseStatus) value, source);
     }
 
     internal static object _24(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(ChatNotificationType), source) : (object)dkserializer.Read((ChatNotificationType) value, source);
+        return value == null ? dkserializer.Read(default(ChatNotificationType), source) : dkserializer.Read((ChatNotificationType) value, source);
     }
 
     /// <summary>
@@ -1388,192 +1388,192 @@ public sealed partial class dkserializer : TypeModel
     /// </summary>
     internal static object _26(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(ClientDropped.DropReason), source) : (object)dkserializer.Read((ClientDropped.DropReason) value, source);
+        return value == null ? dkserializer.Read(default(ClientDropped.DropReason), source) : dkserializer.Read((ClientDropped.DropReason) value, source);
     }
 
     internal static object _28(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(ClientEvent.ActionType), source) : (object)dkserializer.Read((ClientEvent.ActionType) value, source);
+        return value == null ? dkserializer.Read(default(ClientEvent.ActionType), source) : dkserializer.Read((ClientEvent.ActionType) value, source);
     }
 
     internal static object _30(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(ClientLogin.LoginMethod), source) : (object)dkserializer.Read((ClientLogin.LoginMethod) value, source);
+        return value == null ? dkserializer.Read(default(ClientLogin.LoginMethod), source) : dkserializer.Read((ClientLogin.LoginMethod) value, source);
     }
 
     internal static object _32(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(ClientLoginResult.LoginResult), source) : (object)dkserializer.Read((ClientLoginResult.LoginResult) value, source);
+        return value == null ? dkserializer.Read(default(ClientLoginResult.LoginResult), source) : dkserializer.Read((ClientLoginResult.LoginResult) value, source);
     }
 
     internal static object _34(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(ClientRequestGameData.DungeonOverrideType), source) : (object)dkserializer.Read((ClientRequestGameData.DungeonOverrideType) value, source);
+        return value == null ? dkserializer.Read(default(ClientRequestGameData.DungeonOverrideType), source) : dkserializer.Read((ClientRequestGameData.DungeonOverrideType) value, source);
     }
 
     internal static object _36(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(ClientRequestGameData.RequestType), source) : (object)dkserializer.Read((ClientRequestGameData.RequestType) value, source);
+        return value == null ? dkserializer.Read(default(ClientRequestGameData.RequestType), source) : dkserializer.Read((ClientRequestGameData.RequestType) value, source);
     }
 
     internal static object _42(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(CombatEndType), source) : (object)dkserializer.Read((CombatEndType) value, source);
+        return value == null ? dkserializer.Read(default(CombatEndType), source) : dkserializer.Read((CombatEndType) value, source);
     }
 
     internal static object _50(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(CombatType), source) : (object)dkserializer.Read((CombatType) value, source);
+        return value == null ? dkserializer.Read(default(CombatType), source) : dkserializer.Read((CombatType) value, source);
     }
 
     internal static object _56(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(CreateGuildResponse.ResponseStatus), source) : (object)dkserializer.Read((CreateGuildResponse.ResponseStatus) value, source);
+        return value == null ? dkserializer.Read(default(CreateGuildResponse.ResponseStatus), source) : dkserializer.Read((CreateGuildResponse.ResponseStatus) value, source);
     }
 
     internal static object _70(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(FinishQuestRequest.FinishReason), source) : (object)dkserializer.Read((FinishQuestRequest.FinishReason) value, source);
+        return value == null ? dkserializer.Read(default(FinishQuestRequest.FinishReason), source) : dkserializer.Read((FinishQuestRequest.FinishReason) value, source);
     }
 
     internal static object _74(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(FulfillmentStatusNotification.FulfillmentTransactionStatus), source) : (object)dkserializer.Read((FulfillmentStatusNotification.FulfillmentTransactionStatus) value, source);
+        return value == null ? dkserializer.Read(default(FulfillmentStatusNotification.FulfillmentTransactionStatus), source) : dkserializer.Read((FulfillmentStatusNotification.FulfillmentTransactionStatus) value, source);
     }
 
     internal static object _80(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(GuildAchievementsResponse.ResponseStatus), source) : (object)dkserializer.Read((GuildAchievementsResponse.ResponseStatus) value, source);
+        return value == null ? dkserializer.Read(default(GuildAchievementsResponse.ResponseStatus), source) : dkserializer.Read((GuildAchievementsResponse.ResponseStatus) value, source);
     }
 
     internal static object _83(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(GuildArmyTotalResponse.ResponseStatus), source) : (object)dkserializer.Read((GuildArmyTotalResponse.ResponseStatus) value, source);
+        return value == null ? dkserializer.Read(default(GuildArmyTotalResponse.ResponseStatus), source) : dkserializer.Read((GuildArmyTotalResponse.ResponseStatus) value, source);
     }
 
     internal static object _85(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(GuildArmyTransactionRequest.GuildArmyTransactionType), source) : (object)dkserializer.Read((GuildArmyTransactionRequest.GuildArmyTransactionType) value, source);
+        return value == null ? dkserializer.Read(default(GuildArmyTransactionRequest.GuildArmyTransactionType), source) : dkserializer.Read((GuildArmyTransactionRequest.GuildArmyTransactionType) value, source);
     }
 
     internal static object _87(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(GuildArmyTransactionResponse.ResponseStatus), source) : (object)dkserializer.Read((GuildArmyTransactionResponse.ResponseStatus) value, source);
+        return value == null ? dkserializer.Read(default(GuildArmyTransactionResponse.ResponseStatus), source) : dkserializer.Read((GuildArmyTransactionResponse.ResponseStatus) value, source);
     }
 
     internal static object _92(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(GuildChatResponse.ResponseStatus), source) : (object)dkserializer.Read((GuildChatResponse.ResponseStatus) value, source);
+        return value == null ? dkserializer.Read(default(GuildChatResponse.ResponseStatus), source) : dkserializer.Read((GuildChatResponse.ResponseStatus) value, source);
     }
 
     internal static object _93(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(GuildChatType), source) : (object)dkserializer.Read((GuildChatType) value, source);
+        return value == null ? dkserializer.Read(default(GuildChatType), source) : dkserializer.Read((GuildChatType) value, source);
     }
 
     internal static object _98(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(GuildDonateGoldResponse.ResponseStatus), source) : (object)dkserializer.Read((GuildDonateGoldResponse.ResponseStatus) value, source);
+        return value == null ? dkserializer.Read(default(GuildDonateGoldResponse.ResponseStatus), source) : dkserializer.Read((GuildDonateGoldResponse.ResponseStatus) value, source);
     }
 
     internal static object _100(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(GuildInviteAcceptDeclineMsg.AcceptDecline), source) : (object)dkserializer.Read((GuildInviteAcceptDeclineMsg.AcceptDecline) value, source);
+        return value == null ? dkserializer.Read(default(GuildInviteAcceptDeclineMsg.AcceptDecline), source) : dkserializer.Read((GuildInviteAcceptDeclineMsg.AcceptDecline) value, source);
     }
 
     internal static object _102(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(GuildInviteAcceptDeclineResponse.ResponseStatus), source) : (object)dkserializer.Read((GuildInviteAcceptDeclineResponse.ResponseStatus) value, source);
+        return value == null ? dkserializer.Read(default(GuildInviteAcceptDeclineResponse.ResponseStatus), source) : dkserializer.Read((GuildInviteAcceptDeclineResponse.ResponseStatus) value, source);
     }
 
     internal static object _104(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(GuildInviteRequest.ThirdParty), source) : (object)dkserializer.Read((GuildInviteRequest.ThirdParty) value, source);
+        return value == null ? dkserializer.Read(default(GuildInviteRequest.ThirdParty), source) : dkserializer.Read((GuildInviteRequest.ThirdParty) value, source);
     }
 
     internal static object _106(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(GuildInviteResponse.ResponseStatus), source) : (object)dkserializer.Read((GuildInviteResponse.ResponseStatus) value, source);
+        return value == null ? dkserializer.Read(default(GuildInviteResponse.ResponseStatus), source) : dkserializer.Read((GuildInviteResponse.ResponseStatus) value, source);
     }
 
     internal static object _109(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(GuildPlayerQuitResponse.ResponseStatus), source) : (object)dkserializer.Read((GuildPlayerQuitResponse.ResponseStatus) value, source);
+        return value == null ? dkserializer.Read(default(GuildPlayerQuitResponse.ResponseStatus), source) : dkserializer.Read((GuildPlayerQuitResponse.ResponseStatus) value, source);
     }
 
     internal static object _111(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(GuildPlayerRecord.GuildPlayerRank), source) : (object)dkserializer.Read((GuildPlayerRecord.GuildPlayerRank) value, source);
+        return value == null ? dkserializer.Read(default(GuildPlayerRecord.GuildPlayerRank), source) : dkserializer.Read((GuildPlayerRecord.GuildPlayerRank) value, source);
     }
 
     internal static object _115(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(GuildRecord.GuildRecruitingStatus), source) : (object)dkserializer.Read((GuildRecord.GuildRecruitingStatus) value, source);
+        return value == null ? dkserializer.Read(default(GuildRecord.GuildRecruitingStatus), source) : dkserializer.Read((GuildRecord.GuildRecruitingStatus) value, source);
     }
 
     internal static object _118(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(GuildSearchRequest.SearchType), source) : (object)dkserializer.Read((GuildSearchRequest.SearchType) value, source);
+        return value == null ? dkserializer.Read(default(GuildSearchRequest.SearchType), source) : dkserializer.Read((GuildSearchRequest.SearchType) value, source);
     }
 
     internal static object _120(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(GuildSearchResponse.ResponseStatus), source) : (object)dkserializer.Read((GuildSearchResponse.ResponseStatus) value, source);
+        return value == null ? dkserializer.Read(default(GuildSearchResponse.ResponseStatus), source) : dkserializer.Read((GuildSearchResponse.ResponseStatus) value, source);
     }
 
     internal static object _124(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(GuildStatusResponse.ResponseStatus), source) : (object)dkserializer.Read((GuildStatusResponse.ResponseStatus) value, source);
+        return value == null ? dkserializer.Read(default(GuildStatusResponse.ResponseStatus), source) : dkserializer.Read((GuildStatusResponse.ResponseStatus) value, source);
     }
 
     internal static object _127(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(GuildUpdateResponse.ResponseStatus), source) : (object)dkserializer.Read((GuildUpdateResponse.ResponseStatus) value, source);
+        return value == null ? dkserializer.Read(default(GuildUpdateResponse.ResponseStatus), source) : dkserializer.Read((GuildUpdateResponse.ResponseStatus) value, source);
     }
 
     internal static object _132(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(InitialConnectError.RejectionReason), source) : (object)dkserializer.Read((InitialConnectError.RejectionReason) value, source);
+        return value == null ? dkserializer.Read(default(InitialConnectError.RejectionReason), source) : dkserializer.Read((InitialConnectError.RejectionReason) value, source);
     }
 
     internal static object _135(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(JoinGuildResponse.ResponseStatus), source) : (object)dkserializer.Read((JoinGuildResponse.ResponseStatus) value, source);
+        return value == null ? dkserializer.Read(default(JoinGuildResponse.ResponseStatus), source) : dkserializer.Read((JoinGuildResponse.ResponseStatus) value, source);
     }
 
     internal static object _139(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(LeaderboardResponse.ResponseStatus), source) : (object)dkserializer.Read((LeaderboardResponse.ResponseStatus) value, source);
+        return value == null ? dkserializer.Read(default(LeaderboardResponse.ResponseStatus), source) : dkserializer.Read((LeaderboardResponse.ResponseStatus) value, source);
     }
 
     internal static object _140(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(LeaderboardType), source) : (object)dkserializer.Read((LeaderboardType) value, source);
+        return value == null ? dkserializer.Read(default(LeaderboardType), source) : dkserializer.Read((LeaderboardType) value, source);
     }
 
     internal static object _143(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(MatchmakingResult.ResultStatus), source) : (object)dkserializer.Read((MatchmakingResult.ResultStatus) value, source);
+        return value == null ? dkserializer.Read(default(MatchmakingResult.ResultStatus), source) : dkserializer.Read((MatchmakingResult.ResultStatus) value, source);
     }
 
     internal static object _158(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(ProcessJoinResponse.ResponseStatus), source) : (object)dkserializer.Read((ProcessJoinResponse.ResponseStatus) value, source);
+        return value == null ? dkserializer.Read(default(ProcessJoinResponse.ResponseStatus), source) : dkserializer.Read((ProcessJoinResponse.ResponseStatus) value, source);
     }
 
     internal static object _160(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(PromoteDemoteRequest.PromoteDemote), source) : (object)dkserializer.Read((PromoteDemoteRequest.PromoteDemote) value, source);
+        return value == null ? dkserializer.Read(default(PromoteDemoteRequest.PromoteDemote), source) : dkserializer.Read((PromoteDemoteRequest.PromoteDemote) value, source);
     }
 
     internal static object _162(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(PromoteDemoteResponse.ResponseStatus), source) : (object)dkserializer.Read((PromoteDemoteResponse.ResponseStatus) value, source);
+        return value == null ? dkserializer.Read(default(PromoteDemoteResponse.ResponseStatus), source) : dkserializer.Read((PromoteDemoteResponse.ResponseStatus) value, source);
     }
 
     internal static object _172(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(PveMatchType), source) : (object)dkserializer.Read((PveMatchType) value, source);
+        return value == null ? dkserializer.Read(default(PveMatchType), source) : dkserializer.Read((PveMatchType) value, source);
     }
 
     /// <summary>
@@ -1582,122 +1582,122 @@ public sealed partial class dkserializer : TypeModel
     /// </summary>
     internal static object _181(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(QAHack.QuestInformation.QuestOption), source) : (object)dkserializer.Read((QAHack.QuestInformation.QuestOption) value, source);
+        return value == null ? dkserializer.Read(default(QAHack.QuestInformation.QuestOption), source) : dkserializer.Read((QAHack.QuestInformation.QuestOption) value, source);
     }
 
     internal static object _198(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(ResetArmyDonationCooldownResponse.ResponseStatus), source) : (object)dkserializer.Read((ResetArmyDonationCooldownResponse.ResponseStatus) value, source);
+        return value == null ? dkserializer.Read(default(ResetArmyDonationCooldownResponse.ResponseStatus), source) : dkserializer.Read((ResetArmyDonationCooldownResponse.ResponseStatus) value, source);
     }
 
     internal static object _201(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(ResetArmyWithdrawalCooldownResponse.ResponseStatus), source) : (object)dkserializer.Read((ResetArmyWithdrawalCooldownResponse.ResponseStatus) value, source);
+        return value == null ? dkserializer.Read(default(ResetArmyWithdrawalCooldownResponse.ResponseStatus), source) : dkserializer.Read((ResetArmyWithdrawalCooldownResponse.ResponseStatus) value, source);
     }
 
     internal static object _202(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(ResourceChangeType), source) : (object)dkserializer.Read((ResourceChangeType) value, source);
+        return value == null ? dkserializer.Read(default(ResourceChangeType), source) : dkserializer.Read((ResourceChangeType) value, source);
     }
 
     internal static object _206(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(ScoreType), source) : (object)dkserializer.Read((ScoreType) value, source);
+        return value == null ? dkserializer.Read(default(ScoreType), source) : dkserializer.Read((ScoreType) value, source);
     }
 
     internal static object _208(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(ServerStatus.ServerProcessStatus), source) : (object)dkserializer.Read((ServerStatus.ServerProcessStatus) value, source);
+        return value == null ? dkserializer.Read(default(ServerStatus.ServerProcessStatus), source) : dkserializer.Read((ServerStatus.ServerProcessStatus) value, source);
     }
 
     internal static object _209(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(ServerStatus.ServerProcessType), source) : (object)dkserializer.Read((ServerStatus.ServerProcessType) value, source);
+        return value == null ? dkserializer.Read(default(ServerStatus.ServerProcessType), source) : dkserializer.Read((ServerStatus.ServerProcessType) value, source);
     }
 
     internal static object _222(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(SubmitCSTicket.CSTicketType), source) : (object)dkserializer.Read((SubmitCSTicket.CSTicketType) value, source);
+        return value == null ? dkserializer.Read(default(SubmitCSTicket.CSTicketType), source) : dkserializer.Read((SubmitCSTicket.CSTicketType) value, source);
     }
 
     internal static object _223(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(SubmitCSTicket.FeedbackType), source) : (object)dkserializer.Read((SubmitCSTicket.FeedbackType) value, source);
+        return value == null ? dkserializer.Read(default(SubmitCSTicket.FeedbackType), source) : dkserializer.Read((SubmitCSTicket.FeedbackType) value, source);
     }
 
     internal static object _224(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(SubmitCSTicket.HarassmentType), source) : (object)dkserializer.Read((SubmitCSTicket.HarassmentType) value, source);
+        return value == null ? dkserializer.Read(default(SubmitCSTicket.HarassmentType), source) : dkserializer.Read((SubmitCSTicket.HarassmentType) value, source);
     }
 
     internal static object _225(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(SubmitCSTicket.OffensiveContentType), source) : (object)dkserializer.Read((SubmitCSTicket.OffensiveContentType) value, source);
+        return value == null ? dkserializer.Read(default(SubmitCSTicket.OffensiveContentType), source) : dkserializer.Read((SubmitCSTicket.OffensiveContentType) value, source);
     }
 
     internal static object _226(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(SubmitCSTicket.PlatformType), source) : (object)dkserializer.Read((SubmitCSTicket.PlatformType) value, source);
+        return value == null ? dkserializer.Read(default(SubmitCSTicket.PlatformType), source) : dkserializer.Read((SubmitCSTicket.PlatformType) value, source);
     }
 
     internal static object _227(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(SubmitCSTicket.SpendIssueType), source) : (object)dkserializer.Read((SubmitCSTicket.SpendIssueType) value, source);
+        return value == null ? dkserializer.Read(default(SubmitCSTicket.SpendIssueType), source) : dkserializer.Read((SubmitCSTicket.SpendIssueType) value, source);
     }
 
     internal static object _228(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(SubmitCSTicket.StoreIssueType), source) : (object)dkserializer.Read((SubmitCSTicket.StoreIssueType) value, source);
+        return value == null ? dkserializer.Read(default(SubmitCSTicket.StoreIssueType), source) : dkserializer.Read((SubmitCSTicket.StoreIssueType) value, source);
     }
 
     internal static object _231(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(SubmitEmailAddressRequest.ReceiveEmailType), source) : (object)dkserializer.Read((SubmitEmailAddressRequest.ReceiveEmailType) value, source);
+        return value == null ? dkserializer.Read(default(SubmitEmailAddressRequest.ReceiveEmailType), source) : dkserializer.Read((SubmitEmailAddressRequest.ReceiveEmailType) value, source);
     }
 
     internal static object _232(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(SubmitEmailAddressRequest.SubmitEmailSource), source) : (object)dkserializer.Read((SubmitEmailAddressRequest.SubmitEmailSource) value, source);
+        return value == null ? dkserializer.Read(default(SubmitEmailAddressRequest.SubmitEmailSource), source) : dkserializer.Read((SubmitEmailAddressRequest.SubmitEmailSource) value, source);
     }
 
     internal static object _234(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(SubmitEmailAddressResponse.ResponseStatus), source) : (object)dkserializer.Read((SubmitEmailAddressResponse.ResponseStatus) value, source);
+        return value == null ? dkserializer.Read(default(SubmitEmailAddressResponse.ResponseStatus), source) : dkserializer.Read((SubmitEmailAddressResponse.ResponseStatus) value, source);
     }
 
     internal static object _240(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(TournamentState), source) : (object)dkserializer.Read((TournamentState) value, source);
+        return value == null ? dkserializer.Read(default(TournamentState), source) : dkserializer.Read((TournamentState) value, source);
     }
 
     internal static object _243(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(TournamentStatusResponse.ResponseStatus), source) : (object)dkserializer.Read((TournamentStatusResponse.ResponseStatus) value, source);
+        return value == null ? dkserializer.Read(default(TournamentStatusResponse.ResponseStatus), source) : dkserializer.Read((TournamentStatusResponse.ResponseStatus) value, source);
     }
 
     internal static object _245(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(TutorialRaidType), source) : (object)dkserializer.Read((TutorialRaidType) value, source);
+        return value == null ? dkserializer.Read(default(TutorialRaidType), source) : dkserializer.Read((TutorialRaidType) value, source);
     }
 
     internal static object _251(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(UpgradeAccountResult.UpgradeAccountResultType), source) : (object)dkserializer.Read((UpgradeAccountResult.UpgradeAccountResultType) value, source);
+        return value == null ? dkserializer.Read(default(UpgradeAccountResult.UpgradeAccountResultType), source) : dkserializer.Read((UpgradeAccountResult.UpgradeAccountResultType) value, source);
     }
 
     internal static object _254(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(ValidatePurchaseReceipt.FulfillmentResolutionDataType), source) : (object)dkserializer.Read((ValidatePurchaseReceipt.FulfillmentResolutionDataType) value, source);
+        return value == null ? dkserializer.Read(default(ValidatePurchaseReceipt.FulfillmentResolutionDataType), source) : dkserializer.Read((ValidatePurchaseReceipt.FulfillmentResolutionDataType) value, source);
     }
 
     internal static object _256(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(ValidatePurchaseReceiptResult.FulfillmentRequestResult), source) : (object)dkserializer.Read((ValidatePurchaseReceiptResult.FulfillmentRequestResult) value, source);
+        return value == null ? dkserializer.Read(default(ValidatePurchaseReceiptResult.FulfillmentRequestResult), source) : dkserializer.Read((ValidatePurchaseReceiptResult.FulfillmentRequestResult) value, source);
     }
 
     internal static object _259(object value, ProtoReader source)
     {
-        return value == null ? (object)dkserializer.Read(default(ViewDungeonRequest.ThirdPartyAccountType), source) : (object)dkserializer.Read((ViewDungeonRequest.ThirdPartyAccountType) value, source);
+        return value == null ? dkserializer.Read(default(ViewDungeonRequest.ThirdPartyAccountType), source) : dkserializer.Read((ViewDungeonRequest.ThirdPartyAccountType) value, source);
     }
 
 }
