@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 public static class MarshalUtility {
-	private static readonly DateTime epoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-
 	[DllImport("NimbleCInterfaceBase2")]
 	private static extern NimbleBridge_Map NimbleBridge_Map_create();
 	[DllImport("NimbleCInterfaceBase2")]
@@ -14,14 +12,14 @@ public static class MarshalUtility {
 	/// Seconds since 1970-01-01 UTC. A time that is not UTC is taken as local time.
 	/// </summary>
 	public static double DateTimeToUnixTimeStamp(DateTime dateTime) {
-		return (dateTime.ToUniversalTime() - epoch).TotalSeconds;
+		return (dateTime.ToUniversalTime() - DateTime.UnixEpoch).TotalSeconds;
 	}
 
 	/// <summary>
 	/// Back to local time, so a local or unspecified time reads back equal to what was set.
 	/// </summary>
 	public static DateTime UnixTimeStampToDateTime(double unixTimeStamp) {
-		return epoch.AddSeconds(unixTimeStamp).ToLocalTime();
+		return DateTime.UnixEpoch.AddSeconds(unixTimeStamp).ToLocalTime();
 	}
 
 	public static NimbleBridge_Map ConvertDictionaryToMap(Dictionary<string, string> dictionary) {

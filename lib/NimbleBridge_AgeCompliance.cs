@@ -93,7 +93,7 @@ public class NimbleBridge_AgeCompliance {
 		// The native side reports a missing birthdate as int.MinValue. Convert.ToInt64 rounds to
 		// the nearest whole number, so any value within half a second of that sentinel also yields
 		// null. NaN or a value outside the long range throws OverflowException.
-		if (Convert.ToInt64(birthdateUnixTimestamp) == Convert.ToInt64(int.MinValue)) {
+		if (Convert.ToInt64(birthdateUnixTimestamp) == int.MinValue) {
 			return null;
 		}
 		return MarshalUtility.UnixTimeStampToDateTime(birthdateUnixTimestamp);
